@@ -137,18 +137,17 @@ namespace Three_body_orbits
                 {
                     int index = 0;
                     int ubound = __ENCList.Count - 1;
-                    int index2 = index;
-                    for ( int i = index; i <= ubound; i++ )
+                    for ( int i = 0; i <= ubound; i++ )
                     {
                         WeakReference wr = __ENCList[i];
                         if ( wr.IsAlive )
                         {
-                            if ( i != index2 )
-                                __ENCList[index2] = __ENCList[i];
-                            index2 = checked(index2 + 1);
+                            if ( i != index )
+                                __ENCList[index] = __ENCList[i];
+                            index = checked(index + 1);
                         }
                     }
-                    __ENCList.RemoveRange( index2, checked(__ENCList.Count - index2) );
+                    __ENCList.RemoveRange( index, checked(__ENCList.Count - index) );
                     __ENCList.Capacity = __ENCList.Count;
                 }
                 __ENCList.Add( new WeakReference( RuntimeHelpers.GetObjectValue(value) ) );
